@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore.Views_Home_Comentado), @"mvc.1.0.view", @"/Views/Home/Comentado.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCore

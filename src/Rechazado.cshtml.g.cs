@@ -1,3 +1,4 @@
+[assembly: global::Microsoft.AspNetCore.Razor.Hosting.RazorCompiledItemAttribute(typeof(AspNetCore.Views_Home_Rechazado), @"mvc.1.0.view", @"/Views/Home/Rechazado.cshtml")]
 #pragma warning disable 1591
 
 namespace AspNetCore

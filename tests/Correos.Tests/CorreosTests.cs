@@ -50,5 +50,21 @@ namespace Correos.Tests
             Assert.Contains("&lt;b&gt;Ana&lt;/b&gt;", html);
             Assert.DoesNotContain("<b>Ana", html);
         }
+
+        [Fact]
+        public async Task Rechazado_EscribeLaEvidenciaYElComentario()
+        {
+            var html = await Pedir("/Home/Rechazado?" + Campos);
+            ContieneCorreo(html, "RECHAZADA");
+            Assert.Contains("«Falta firma»", html);
+        }
+
+        [Fact]
+        public async Task Comentado_EscribeLaEvidenciaYElComentario()
+        {
+            var html = await Pedir("/Home/Comentado?" + Campos);
+            ContieneCorreo(html, "COMENTARIO");
+            Assert.Contains("«Falta firma»", html);
+        }
     }
 }
