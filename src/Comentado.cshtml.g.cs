@@ -97,6 +97,7 @@ using TagHelper;
     [global::Microsoft.AspNetCore.Razor.Hosting.RazorSourceChecksumAttribute(@"Sha256", @"cc9598af62009b702a29583a45a0ab01d52fdc3ba6aeda3af789b8e0930f1deb", @"/Views/_ViewImports.cshtml")]
     public class Views_Home_Comentado : Microsoft.AspNetCore.Mvc.Razor.RazorPage<SGI2.Models.ViewModels.EvidenciaDatosCorreo>
     {
+        #pragma warning disable 1998
         /// <summary>
         /// Literals and values are written strictly in sequence. Reordering these calls reorders
         /// the HTML in the message.
